@@ -1,0 +1,18 @@
+using System.Data;
+using System.Web;
+
+namespace Passwordstate
+{
+	public static class SecurityAdmin
+	{
+		public static bool QueryIfSecurityAdminRole(string RoleName)
+		{
+			object tmpUserID = HttpContext.Current.Session["UserID"];
+			DataTable tmpTable = Database.ReturnDataTable("SELECT UserID FROM SecurityAdminRoles WHERE UserID = @UserID AND RoleName = @RoleName",
+				"@UserID", tmpUserID ?? System.DBNull.Value, "@RoleName", RoleName);
+			bool tmpHasRole = (tmpTable.Rows.Count > 0);
+			tmpTable.Dispose();
+			return tmpHasRole;
+		}
+	}
+}
