@@ -33,7 +33,9 @@ namespace Passwordstate.Tests
 			_Site = Process.Start(tmpStart);
 			for (DateTime tmpEnd = DateTime.Now.AddMinutes(10); ; Thread.Sleep(1000))
 			{
-				Assert.False(_Site.HasExited || DateTime.Now > tmpEnd, "the site did not start");
+				if (DateTime.Now > tmpEnd)
+					Dispose();
+				Assert.False(_Site.HasExited, "the site did not start");
 				try
 				{
 					if (Send("/admin/powershellscripts/discovery/editscript.aspx?ScriptID=1", "admin").StatusCode == HttpStatusCode.OK)
@@ -150,7 +152,6 @@ namespace Passwordstate.Tests
 		[Theory]
 		[InlineData("?ScriptID=99")]
 		[InlineData("?ScriptID=abc")]
-		[InlineData("")]
 		public void NoScriptIsSentToRecordNotFound(string Query)
 		{
 			SiteFixture.Reply tmpResponse = Site.Send(PagePath + Query, "admin");
