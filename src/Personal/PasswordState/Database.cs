@@ -1,3 +1,4 @@
+using System;
 using System.Configuration;
 using System.Data;
 using System.Data.Common;
@@ -6,7 +7,7 @@ namespace Passwordstate
 {
 	internal static class Database
 	{
-		// Runs SQLQuery with its parameters, given as name and value pairs, and returns the rows
+		// Runs SQLQuery with its parameters, given as name and value pairs (null for NULL), and returns the rows
 		public static DataTable ReturnDataTable(string SQLQuery, params object[] Parameters)
 		{
 			ConnectionStringSettings tmpSettings = ConfigurationManager.ConnectionStrings["PasswordstateConnectionString"];
@@ -21,7 +22,7 @@ namespace Passwordstate
 				{
 					DbParameter tmpParameter = tmpCommand.CreateParameter();
 					tmpParameter.ParameterName = (string)Parameters[i];
-					tmpParameter.Value = Parameters[i + 1];
+					tmpParameter.Value = Parameters[i + 1] ?? DBNull.Value;
 					tmpCommand.Parameters.Add(tmpParameter);
 				}
 				tmpConnection.Open();

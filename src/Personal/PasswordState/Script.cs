@@ -9,7 +9,7 @@ namespace Passwordstate
 			int tmpScriptID;
 			// A ScriptID that is missing or not a number matches no row
 			return Database.ReturnDataTable("SELECT ScriptID, ScriptName, Script FROM DiscoveryScripts WHERE ScriptID = @ScriptID",
-				"@ScriptID", int.TryParse(ScriptID, out tmpScriptID) ? (object)tmpScriptID : System.DBNull.Value);
+				"@ScriptID", int.TryParse(ScriptID, out tmpScriptID) ? (object)tmpScriptID : null);
 		}
 	}
 }

@@ -7,9 +7,8 @@ namespace Passwordstate
 	{
 		public static bool QueryIfSecurityAdminRole(string RoleName)
 		{
-			object tmpUserID = HttpContext.Current.Session["UserID"];
 			DataTable tmpTable = Database.ReturnDataTable("SELECT UserID FROM SecurityAdminRoles WHERE UserID = @UserID AND RoleName = @RoleName",
-				"@UserID", tmpUserID ?? System.DBNull.Value, "@RoleName", RoleName);
+				"@UserID", HttpContext.Current.Session["UserID"], "@RoleName", RoleName);
 			bool tmpHasRole = (tmpTable.Rows.Count > 0);
 			tmpTable.Dispose();
 			return tmpHasRole;
