@@ -235,11 +235,10 @@ public partial class admin_powershellscripts_discovery_editscript : System.Web.U
 	}
 	public void PopulateFields()
 	{
-		DataTable tmpTable = new System.Data.DataTable();
-		tmpTable = Passwordstate.Script.QueryDiscoveryScripts(Request.QueryString["ScriptID"]);
+		DataTable tmpTable = Passwordstate.Script.QueryDiscoveryScripts(Request.QueryString["ScriptID"]);
 		if ((tmpTable.Rows.Count == 0))
 		{
-			HttpContext.Current.Session["FunctionCall"] = ("Page = " + this.Page.Request.Url.AbsolutePath + ", Method = " + System.Reflection.MethodBase.GetCurrentMethod().Name.ToString());
+			HttpContext.Current.Session["FunctionCall"] = ("Page = " + this.Page.Request.Url.AbsolutePath + ", Method = " + System.Reflection.MethodBase.GetCurrentMethod().Name);
 			Response.Redirect("/error/recordnotfound.aspx", false);
 		}
 		else
